@@ -7,4 +7,9 @@ namespace _277068_TreeView_Chart.MyServiceReference {
         System.IAsyncResult BeginGetData(System.AsyncCallback callback, object asyncState);
         System.Collections.ObjectModel.ObservableCollection<_277068_TreeView_Chart.MyServiceReference.Company> EndGetData(System.IAsyncResult result);
     }
+
+    public class Company { }
+    public class Department { }
+    public class Branch { }
+    public class Employee { }
 }
