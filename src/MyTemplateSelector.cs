@@ -9,10 +9,10 @@ namespace _277068_TreeView_Chart
       {
           // Templates are read from the resources of the root UserControl on every call; a missing
           // key gives null, and the matching type then falls through to the empty template.
-          DataTemplate dtCompany = ((UserControl)Application.Current.RootVisual as UserControl).Resources["companyTemplate"] as DataTemplate;
-          DataTemplate dtDepartment = ((UserControl)Application.Current.RootVisual as UserControl).Resources["departmentTemplate"] as DataTemplate;
-          DataTemplate dtBranch = ((UserControl)Application.Current.RootVisual as UserControl).Resources["branchTemplate"] as DataTemplate;
-          DataTemplate dtEmployee = ((UserControl)Application.Current.RootVisual as UserControl).Resources["employeeTemplate"] as DataTemplate;
+          DataTemplate dtCompany = ((UserControl)Application.Current.RootVisual).Resources["companyTemplate"] as DataTemplate;
+          DataTemplate dtDepartment = ((UserControl)Application.Current.RootVisual).Resources["departmentTemplate"] as DataTemplate;
+          DataTemplate dtBranch = ((UserControl)Application.Current.RootVisual).Resources["branchTemplate"] as DataTemplate;
+          DataTemplate dtEmployee = ((UserControl)Application.Current.RootVisual).Resources["employeeTemplate"] as DataTemplate;
 
           // Checks run in this order, so an item matching several types gets the first available
           // template.
